@@ -12,7 +12,7 @@ public class sc_racer : MonoBehaviour {
   public virtual void Update () {
     if(!point && points.Count > 0) point = points[point_num];
     if(point) {
-      float dist = UnityEngine.Vector3.Distance(transform.position,point.position);
+      float dist = Vector3.Distance(transform.position,point.position);
       
       // Arrival radius grows with speed: 5 units at rest, 25 at 20 units per second, so fast cars
       // switch waypoints early instead of overshooting.
